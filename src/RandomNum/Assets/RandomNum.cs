@@ -21,14 +21,14 @@ public class RandomNum : MonoBehaviour {
 			var index = Random.Range (0, characters.Length);
 			name += characters [index];
 		}
-		for (var i1 = 0; i1 < 5; i1++) {
-			var index1 = Random.Range (0, characters.Length);
-			name1 += characters [index1];
+		for (var i = 0; i < 5; i++) {
+			var index = Random.Range (0, characters.Length);
+			name1 += characters [index];
 			namet = name1 + " - " + name;
 		}
-		for (var i2 = 0; i2 < 5; i2++) {
-			var index2 = Random.Range (0, characters.Length);
-			name2 += characters [index2];
+		for (var i = 0; i < 5; i++) {
+			var index = Random.Range (0, characters.Length);
+			name2 += characters [index];
 			namet1 = namet + " - " + name2;
 			gui_result.text = namet1;
 		}
